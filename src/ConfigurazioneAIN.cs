@@ -1,7 +1,3 @@
-using GeneralFunction;
-using ParametriComuni;
-using Workspace;
-
 namespace EasyGenerico
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using it.seneca.simpleworkspace;
+using it.dratefen.simpleworkspace;
 namespace EasyGenerico
 {
     public class ConfigurazioneFTP : TModule, IModule

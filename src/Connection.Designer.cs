@@ -1,5 +1,5 @@
 using System;
-using it.seneca.modbus;
+using it.dratefen.modbus;
 
 namespace EasyGenerico
 {

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using it.seneca.modbus;
-using it.seneca.types;
+using it.dratefen.modbus;
+using it.dratefen.types;
 using System.IO.Ports;
 using EasyGenerico.Properties;
 

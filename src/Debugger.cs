@@ -7,7 +7,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using Controlli;
-using it.seneca.types;
+using it.dratefen.types;
 using Microsoft.VisualBasic;
 
 namespace EasyGenerico

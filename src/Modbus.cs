@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.IO.Ports;
 
-using it.seneca.types;
-using it.seneca.modbus;
-using it.seneca.logger;
+using it.dratefen.types;
+using it.dratefen.modbus;
+using it.dratefen.logger;
 
 namespace EasyGenerico
 {
@@ -96,10 +96,10 @@ namespace EasyGenerico
       else
       {
         this.DialogResult = DialogResult.Abort;
-        if (it.seneca.modbus.RTUManager.LastError == "")
+        if (it.dratefen.modbus.RTUManager.LastError == "")
           MessageBox.Show(labelStatus.Text);
         else
-          MessageBox.Show(it.seneca.modbus.RTUManager.LastError);
+          MessageBox.Show(it.dratefen.modbus.RTUManager.LastError);
       }
       
       // DialogResult is set first so the ShowDialog caller gets OK or Abort.
@@ -148,7 +148,7 @@ namespace EasyGenerico
     /// RTUManager calls this from the worker thread. ReportProgress moves the text to the UI
     /// thread.
     /// </summary>
-    public void Update(int Percent, it.seneca.types.MessageID ID, string Message)
+    public void Update(int Percent, it.dratefen.types.MessageID ID, string Message)
     {
       this.ModbusWorker.ReportProgress(Percent, Messages.IDToString(ID, Message));
     }

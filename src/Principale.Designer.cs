@@ -809,16 +809,16 @@ namespace EasyGenerico
     void italianoToolStripMenuItem_Click(object sender, EventArgs e)
     {
       Workspace.SwitchITA();
-      englishToolStripMenuItem.Checked = !Workspace.IsEnglish;
-      italianoToolStripMenuItem.Checked = Workspace.IsEnglish;
+      englishToolStripMenuItem.Checked = Workspace.IsEnglish;
+      italianoToolStripMenuItem.Checked = !Workspace.IsEnglish;
       System.Windows.Forms.MessageBox.Show("Riavviare l'applicativo per applicare la modifica!");
     }
 
     void englishToolStripMenuItem_Click(object sender, EventArgs e)
     {
       Workspace.SwitchENG();
-      englishToolStripMenuItem.Checked = !Workspace.IsEnglish;
-      italianoToolStripMenuItem.Checked = Workspace.IsEnglish;
+      englishToolStripMenuItem.Checked = Workspace.IsEnglish;
+      italianoToolStripMenuItem.Checked = !Workspace.IsEnglish;
       System.Windows.Forms.MessageBox.Show("Restart application to apply options!");
     }
 

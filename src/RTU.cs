@@ -4,13 +4,13 @@ using System.Reflection;
 using System.IO.Ports;
 using System.Threading;
 
-using it.seneca.types;
-using it.seneca.modbus;
-using it.seneca.logger;
+using it.dratefen.types;
+using it.dratefen.modbus;
+using it.dratefen.logger;
 
 namespace EasyGenerico
 {
-  class RTU : it.seneca.modbus.RTUManager
+  class RTU : it.dratefen.modbus.RTUManager
   {
     public static string AppName = "RTU-LP";
     public static string Name = "RTU-LP";

@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using it.seneca.modbus;
-using it.seneca.types;
+using it.dratefen.modbus;
+using it.dratefen.types;
  
 namespace EasyGenerico
 {

@@ -42,7 +42,7 @@ namespace EasyGenerico
         }
 
 
-        public it.seneca.types.MessageResult ShowMessage(it.seneca.types.MessageType Type, it.seneca.types.MessageID ID, string Message)
+        public it.dratefen.types.MessageResult ShowMessage(it.dratefen.types.MessageType Type, it.dratefen.types.MessageID ID, string Message)
         {
             return Messages.ShowMessage(Type, ID, Message);
         }

@@ -3,7 +3,6 @@ using EasyGenerico.controls;
 using System.Windows.Forms;
 using System.Reflection;
 using it.dratefen.logger;
-using EasyGenerico.Template;
 
 namespace EasyGenerico
 {

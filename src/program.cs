@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using it.seneca.logger;
-using it.seneca.simpleworkspace;
+using it.dratefen.logger;
+using it.dratefen.simpleworkspace;
 using EasyGenerico.Properties;
 
 namespace EasyGenerico

@@ -1,5 +1,5 @@
 using EasyGenerico.Properties;
-using it.seneca.logger;
+using it.dratefen.logger;
 namespace EasyGenerico
 {
     public class splash : System.Windows.Forms.Form
@@ -15,9 +15,9 @@ namespace EasyGenerico
         public splash(string[] args)
         {
             InitializeComponent();
-            it.seneca.simpleworkspace.Workspace.Configure(it.seneca.simpleworkspace.WorkspaceDirectory.LocalApplicationData, @"Contoso\ZFlowComputer", "ZFlowComputer", 100, "Workspace.xml");
-            it.seneca.simpleworkspace.Workspace.SetCurlture();
-            System.Windows.Forms.Application.CurrentCulture = it.seneca.simpleworkspace.Workspace.Culture;
+            it.dratefen.simpleworkspace.Workspace.Configure(it.dratefen.simpleworkspace.WorkspaceDirectory.LocalApplicationData, @"Contoso\ZFlowComputer", "ZFlowComputer", 100, "Workspace.xml");
+            Workspace.SetCurlture();
+            System.Windows.Forms.Application.CurrentCulture = Workspace.Culture;
             Logger.Add(LogLevel.INFO, "RESOURCE LANGUAGE: " + Resources.LINGUA, null);
             _args = args;
         }

@@ -449,9 +449,9 @@ namespace EasyGenerico.Properties {
             }
         }
         
-        internal static System.Drawing.Bitmap Seneca {
+        internal static System.Drawing.Bitmap Dratefen {
             get {
-                object obj = ResourceManager.GetObject("Seneca", resourceCulture);
+                object obj = ResourceManager.GetObject("Dratefen", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

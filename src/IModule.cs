@@ -1,0 +1,11 @@
+namespace EasyGenerico
+{
+    /// <summary>
+    /// A settings page of the navigation tree.
+    /// </summary>
+    public interface IModule
+    {
+        void UpdateContent(string Message = "");
+        void OnFocus();
+    }
+}
