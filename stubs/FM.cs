@@ -1,7 +1,8 @@
 // Stand-in for the outside flash tool FM.EXE that UpdateFW starts beside the program, e.g.
 // COM(3,19200) DEVICE(LPC2103, 11.059000) HARDWARE(BOOTEXEC, 50, 100) ERASE(DEVICE, PROTECTISP)
 // HEXFILE(path,NOCHECKSUMS, NOFILL, PROTECTISP) VERIFY(path, NOCHECKSUMS)
-// It checks that the HEX file is Intel HEX and says what it would program; exit code 0, or 1.
+// It checks that the HEX file is Intel HEX and says what it would program, on its output and in
+// FM.log beside it; exit code 0, or 1.
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -64,15 +65,21 @@ class FM
         if (bytes == 0)
             return Fail("FM: " + path + ": no data records");
 
-        Console.WriteLine("FM (stand-in): would erase and program {0} ({1} MHz) on COM{2} at {3} baud",
-            dev.Groups[1].Value, dev.Groups[2].Value, com.Groups[1].Value, com.Groups[2].Value);
-        Console.WriteLine("FM (stand-in): {0}: {1} bytes, 0x{2:X8}-0x{3:X8}, then verify", path, bytes, low, high);
+        Say(string.Format("FM (stand-in): would erase and program {0} ({1} MHz) on COM{2} at {3} baud",
+            dev.Groups[1].Value, dev.Groups[2].Value, com.Groups[1].Value, com.Groups[2].Value));
+        Say(string.Format("FM (stand-in): {0}: {1} bytes, 0x{2:X8}-0x{3:X8}, then verify", path, bytes, low, high));
         return 0;
     }
 
     static int Fail(string why)
     {
-        Console.WriteLine(why);
+        Say(why);
         return 1;
+    }
+
+    static void Say(string text)
+    {
+        Console.WriteLine(text);
+        File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FM.log"), text + Environment.NewLine);
     }
 }
