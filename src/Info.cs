@@ -30,7 +30,7 @@ namespace EasyGenerico
       // i dati del dispositivo solo se connesso
       labelDevice.Visible = RTUManager.IsConnected;
       if (RTUManager.IsConnected)
-        labelDevice.Text = string.Format(labelDevice.Text, RTU.Name, RTU.Ver);
+        labelDevice.Text = string.Format(labelDevice.Text, RTU.Name);
     }
 
     private void buttonOK_Click(object sender, EventArgs e)
