@@ -27,6 +27,20 @@ namespace EasyGenerico.Tests
     {
       if (System.Reflection.Assembly.GetEntryAssembly() == null)
         AppDomain.CurrentDomain.ExecuteAssembly(typeof(App).Assembly.Location);
+
+      // default.urtu and FM.EXE are looked for beside Application.ExecutablePath, which under
+      // dotnet test is the test host: copies stand there while the tests run.
+      List<string> placed = new List<string>();
+      foreach (string f in new[] { "src/default.urtu", "src/bin/Debug/FM.EXE" })
+      {
+        string to = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), Path.GetFileName(f));
+        if (!File.Exists(to))
+        {
+          File.Copy(Path.Combine(Root, f), to);
+          placed.Add(to);
+        }
+      }
+      AppDomain.CurrentDomain.DomainUnload += delegate { placed.ForEach(File.Delete); };
     }
 
     static void Main()
