@@ -84,6 +84,16 @@ namespace EasyGenerico.Tests
       return WindowManager.Nav.FindModuleByName(page).Controls.Find(control, true)[0];
     }
 
+    /// <summary>Answers Mono's open/save file dialog with the file, as a user types it and accepts.</summary>
+    public static void ChooseFile(Form f, string file)
+    {
+      if (f.GetType().Name != "DialogForm")
+        return;
+      object d = Get(f, "owner");
+      ((ComboBox)Get(d, "fileNameComboBox")).Text = file.Replace('\\', '/');
+      ((Button)Get(d, "openSaveButton")).PerformClick();
+    }
+
     /// <summary>Runs the message loop until the condition holds or the time is over.</summary>
     public static bool Pump(Func<bool> until, int ms = 10000)
     {

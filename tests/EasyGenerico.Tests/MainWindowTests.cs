@@ -103,14 +103,7 @@ namespace EasyGenerico.Tests
     /// <summary>Answers Mono's open/save file dialog with the file, as a user types it and accepts.</summary>
     static Dialogs FileDialog(string file)
     {
-      return new Dialogs(f =>
-      {
-        if (f.GetType().Name != "DialogForm")
-          return;
-        object d = App.Get(f, "owner");
-        ((ComboBox)App.Get(d, "fileNameComboBox")).Text = file;
-        ((Button)App.Get(d, "openSaveButton")).PerformClick();
-      });
+      return new Dialogs(f => App.ChooseFile(f, file));
     }
 
     [Theory]

@@ -89,19 +89,6 @@ namespace EasyGenerico.Tests
       });
     }
 
-    /// <summary>Answers Mono's file dialog: the file name typed in, then Save / Open.</summary>
-    static void ChooseFile(Form f, string path)
-    {
-      if (f.GetType().FullName != "System.Windows.Forms.CommonDialog+DialogForm")
-        return;
-      foreach (Control c in f.Controls)
-        if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
-          c.Text = path.Replace('\\', '/');
-      f.AcceptButton.PerformClick();
-      if (f.DialogResult == DialogResult.None)
-        f.DialogResult = DialogResult.Cancel;
-    }
-
     /// <summary>A port where nothing answers: a socat pty pair with nobody on the other end.</summary>
     static Process SilentPort()
     {
@@ -133,7 +120,7 @@ namespace EasyGenerico.Tests
       File.Delete(file);
       p = App.Start(0);
       Connect(p, UnitFixture.Port);
-      Drive<Form>(() => Click(p, "salvaConNomeToolStripMenuItem_Click"), f => ChooseFile(f, file));
+      Drive<Form>(() => Click(p, "salvaConNomeToolStripMenuItem_Click"), f => App.ChooseFile(f, file));
       Assert.True(File.Exists(file));
       return file;
     }
@@ -317,7 +304,7 @@ namespace EasyGenerico.Tests
         Click(d, "btnClose_Click");
         lines = File.ReadAllLines(log).Length;
 
-        using (new Dialogs(f => ChooseFile(f, log)))
+        using (new Dialogs(f => App.ChooseFile(f, log)))
           Click(d, "btnProcessLogFile_Click");
         cleared = filled();
         Click(d, "btnNsteps_Click");
