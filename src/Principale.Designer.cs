@@ -1490,6 +1490,7 @@ namespace EasyGenerico
 			resources.ApplyResources(this.pictureBox1, "pictureBox1");
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.TabStop = false;
+			this.pictureBox1.Click += new System.EventHandler(this.logo_Click);
 			// 
 			// panelMainArea
 			// 

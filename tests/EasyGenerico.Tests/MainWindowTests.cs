@@ -229,7 +229,12 @@ namespace EasyGenerico.Tests
       Principale p = App.Start(0);
       string[] shown = null;
       using (new Dialogs(f => { shown = new[] { f.Controls["labelTitle"].Text, f.Controls["labelVersion"].Text }; f.Close(); }))
+      {
+        App.Call(App.Get(p, "pictureBox1"), "OnClick", EventArgs.Empty);
+        Assert.NotNull(shown);
+        shown = null;
         Menu(p, "infromazioniToolStripMenuItem_Click");
+      }
 
       Assert.NotNull(shown);
       Assert.StartsWith(shown[0] + " v", p.Text);
