@@ -1,8 +1,8 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
-[assembly: AssemblyTitle("Easy RTU-LP")]
-[assembly: AssemblyProduct("Easy RTU-LP")]
+[assembly: AssemblyTitle("EasyGenerico")]
+[assembly: AssemblyProduct("EasyGenerico")]
 [assembly: AssemblyVersion("1.0.0.0")]
 [assembly: AssemblyFileVersion("1.0.0.0")]
 [assembly: InternalsVisibleTo("EasyGenerico.Tests")]
