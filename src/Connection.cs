@@ -127,7 +127,7 @@ namespace EasyGenerico
         {
             try
             {
-                labelStatus.ForeColor = Color.Orange;
+                labelStatus.Invoke((MethodInvoker)delegate { labelStatus.ForeColor = Color.Orange; });
                 ConnectWorker.ReportProgress(0, Resources.CONN_CONNECTION);
                 // Carries the fixed serial settings built in buttonConnect_Click.
                 ComConfig Config = e.Argument as ComConfig;
@@ -269,15 +269,16 @@ namespace EasyGenerico
             return Messages.ShowMessage(Type, ID, Message);
         }
         /// <summary>
-        /// Percent goes to UpdateStatus as a status code, so it shares the 0–3 meaning.
+        /// Percent goes to UpdateStatus as a status code, so it shares the 0–3 meaning. The probe
+        /// calls these from the worker thread, so the label is set through Invoke.
         /// </summary>
         public void Update(int Percent, MessageID ID, string Message)
         {
-            UpdateStatus(Percent, Messages.IDToString(ID, Message));
+            Invoke((MethodInvoker)delegate { UpdateStatus(Percent, Messages.IDToString(ID, Message)); });
         }
         public void Update(int Percent)
         {
-            UpdateStatus(Percent, "");
+            Invoke((MethodInvoker)delegate { UpdateStatus(Percent, ""); });
         }
         #endregion
     }

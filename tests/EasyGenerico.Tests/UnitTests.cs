@@ -140,7 +140,15 @@ namespace EasyGenerico.Tests
     {
       p = App.Start(0);
 
-      Connect(p, UnitFixture.Port);
+      Control.CheckForIllegalCrossThreadCalls = true;
+      try
+      {
+        Connect(p, UnitFixture.Port);
+      }
+      finally
+      {
+        Control.CheckForIllegalCrossThreadCalls = false;
+      }
 
       Assert.True(RTUManager.IsConnected);
       Assert.Equal("FW:112 BUILD:3", Text(App.Get(p, "deviceStatus"), "labelInfo"));
