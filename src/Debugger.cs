@@ -109,7 +109,7 @@ namespace EasyGenerico
             this.mCom.Serial_Open((string)this.cmbComPort.SelectedItem, 57600, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One, 300, System.IO.Ports.Handshake.None);
             this.btnOpen.Enabled = false;
             this.btnClose.Enabled = true;
-            this.flog = File.OpenWrite(this.filename);
+            this.flog = File.Create(this.filename);
 
             // Stale bytes from an earlier session would shift the five-byte framing, so both
             // queues are emptied before any new data arrives.
@@ -347,6 +347,10 @@ namespace EasyGenerico
             {
                 this.aggiungiDebugRec(c1, c2, c3);
             }
+            else if (c1 == 0x0c & c2 == 0x17)
+            {
+                this.aggiungiDebugModemCodeRsp(c3);
+            }
             else
             {
                 this.aggiungiDebug(c1, c2, c3);
@@ -465,6 +469,8 @@ namespace EasyGenerico
 
             // Panels are cleared after the file is opened, so a replay starts from empty panels.
             // The timestamps shown during replay are the current time, not the logged ones.
+            if (fr != null)
+                fr.Close();
             fr = File.OpenText(fin.FileName);
             this.btnClear_Click(null, null);
         }

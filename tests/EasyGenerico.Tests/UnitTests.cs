@@ -296,6 +296,7 @@ namespace EasyGenerico.Tests
       Connect(p, UnitFixture.Port);
       string log = null;
       int live = 0, lines = 0, cleared = -1, replayed = 0;
+      bool stale = true;
 
       Drive<Debugger>(() => Click(p, "btnDebug_Click"), d =>
       {
@@ -306,11 +307,13 @@ namespace EasyGenerico.Tests
         if (!ports.Items.Contains(UnitFixture.Port))
           throw new Exception(UnitFixture.Port + " is not in the port list");
         ports.SelectedItem = UnitFixture.Port;
+        File.WriteAllText(log, new string('x', 100000));
         Click(d, "btnOpen_Click");
         App.Pump(() => filled() == panels.Length, 8000);
         live = filled();
         Click(d, "btnClose_Click");
         lines = File.ReadAllLines(log).Length;
+        stale = File.ReadAllText(log).Contains("x");
 
         using (new Dialogs(f => App.ChooseFile(f, log)))
           Click(d, "btnProcessLogFile_Click");
@@ -324,8 +327,9 @@ namespace EasyGenerico.Tests
 
       Assert.Equal(8, live);
       Assert.True(lines >= 8);
+      Assert.False(stale);
       Assert.Equal(0, cleared);
-      Assert.InRange(replayed, 7, 8);
+      Assert.Equal(8, replayed);
     }
 
     [Fact]
