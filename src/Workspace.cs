@@ -17,9 +17,8 @@ namespace EasyGenerico
         private const string eng_code = "en-GB";
         private const string ita_code = "it-IT";
         /// <summary>
-        /// When a workspace exists, the thread switches to English only if English is the stored
-        /// choice; otherwise the thread culture is left as it is. With no workspace, any system
-        /// language other than Italian ("ita") falls back to English.
+        /// When a workspace exists, the thread switches to the stored choice, English or Italian.
+        /// With no workspace, any system language other than Italian ("ita") falls back to English.
         /// </summary>
         public static void SetCurlture()
         {
@@ -29,6 +28,11 @@ namespace EasyGenerico
                 {
                     Thread.CurrentThread.CurrentCulture = EngCulture;
                     Thread.CurrentThread.CurrentUICulture = EngCulture;
+                }
+                else
+                {
+                    Thread.CurrentThread.CurrentCulture = ItaCulture;
+                    Thread.CurrentThread.CurrentUICulture = ItaCulture;
                 }
             }
             else if (Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName != ita)
@@ -60,7 +64,7 @@ namespace EasyGenerico
         }
         public static CultureInfo ItaCulture
         {
-            get { return CultureInfo.CreateSpecificCulture(ita); }
+            get { return CultureInfo.CreateSpecificCulture(ita_code); }
         }
         public static CultureInfo Culture
         {

@@ -248,7 +248,8 @@ namespace EasyGenerico.Tests
       string ws = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Contoso", "ZFlowComputer", "Workspace.xml");
       byte[] before = File.Exists(ws) ? File.ReadAllBytes(ws) : null;
       CultureInfo culture = Thread.CurrentThread.CurrentCulture, ui = Thread.CurrentThread.CurrentUICulture;
-      PropertyInfo isEnglish = typeof(Principale).Assembly.GetType("EasyGenerico.Workspace").GetProperty("IsEnglish");
+      Type workspace = typeof(Principale).Assembly.GetType("EasyGenerico.Workspace");
+      PropertyInfo isEnglish = workspace.GetProperty("IsEnglish");
       try
       {
         Principale p = App.Start(0);
@@ -260,6 +261,10 @@ namespace EasyGenerico.Tests
           Assert.Equal(english, (bool)isEnglish.GetValue(null));
           Assert.Equal(english, ((ToolStripMenuItem)App.Get(p, "englishToolStripMenuItem")).Checked);
           Assert.Equal(!english, ((ToolStripMenuItem)App.Get(p, "italianoToolStripMenuItem")).Checked);
+          // At the next start the stored choice wins over the system's language.
+          Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+          workspace.GetMethod("SetCurlture").Invoke(null, null);
+          Assert.Equal(english ? "en" : "it", Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
         }
       }
       finally
