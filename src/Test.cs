@@ -236,16 +236,16 @@ namespace EasyGenerico
                     this.txtStazioneTestGPcodFornitore.Text = String.Format("{0}", _regs["TXTCODERTU"]);
                 //Totalizzatori
                     // Totalizzatore 1
-                    int tot1 = int.Parse(_regs["TEST_TOT1_LSW"]) + int.Parse(_regs["TEST_TOT1_MSW"]) * 65536;
+                    long tot1 = int.Parse(_regs["TEST_TOT1_LSW"]) + int.Parse(_regs["TEST_TOT1_MSW"]) * 65536L;
                     this.txtStazioneTestGPtot1.Text = String.Format("{0}", tot1);
                     // Totalizzatore 2
-                    int tot2 = int.Parse(_regs["TEST_TOT2_LSW"]) + int.Parse(_regs["TEST_TOT2_MSW"]) * 65536;
+                    long tot2 = int.Parse(_regs["TEST_TOT2_LSW"]) + int.Parse(_regs["TEST_TOT2_MSW"]) * 65536L;
                     this.txtStazioneTestGPtot2.Text = String.Format("{0}", tot2);
                     // Totalizzatore 3
-                    int tot3 = int.Parse(_regs["TEST_TOT3_LSW"]) + int.Parse(_regs["TEST_TOT3_MSW"]) * 65536;
+                    long tot3 = int.Parse(_regs["TEST_TOT3_LSW"]) + int.Parse(_regs["TEST_TOT3_MSW"]) * 65536L;
                     this.txtStazioneTestGPtot3.Text = String.Format("{0}", tot3);
                     // Totalizzatore 4
-                    int tot4 = int.Parse(_regs["TEST_TOT4_LSW"]) + int.Parse(_regs["TEST_TOT4_MSW"]) * 65536;
+                    long tot4 = int.Parse(_regs["TEST_TOT4_LSW"]) + int.Parse(_regs["TEST_TOT4_MSW"]) * 65536L;
                     this.txtStazioneTestGPtot4.Text = String.Format("{0}", tot4);
                     this.txtStazioneTestCSQmed.Text = _regs["TEST_CSQ_MED"];
                     this.txtStazioneTestCSQmin.Text = _regs["TEST_CSQ_MIN"];
@@ -320,6 +320,11 @@ namespace EasyGenerico
                 {
                     MessageBox.Show(RTUManager.LastError);
                 }
+                // After a failed exchange the close request is carried out, or polling resumes.
+                if (finish)
+                    this.Close();
+                else
+                    tmrLettura.Start();
             }   
 
            

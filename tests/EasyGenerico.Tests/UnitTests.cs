@@ -27,13 +27,13 @@ namespace EasyGenerico.Tests
 
     /// <summary>
     /// Opens a modal window through open() and, once it is the topmost form (no progress dialog
-    /// over it), runs drive on it; message boxes are answered OK.
+    /// over it), runs drive on it; message boxes are answered OK, and their texts returned.
     /// </summary>
-    static void Drive<T>(Action open, Action<T> drive) where T : Form
+    static List<string> Drive<T>(Action open, Action<T> drive) where T : Form
     {
       Exception error = null;
       bool busy = false, done = false;
-      using (new Dialogs())
+      using (Dialogs dialogs = new Dialogs())
       using (Timer t = new Timer() { Interval = 200 })
       {
         t.Tick += delegate
@@ -60,6 +60,7 @@ namespace EasyGenerico.Tests
         if (error != null)
           throw new Exception("while driving " + typeof(T).Name, error);
         Assert.True(done, typeof(T).Name + " did not open");
+        return dialogs.Messages;
       }
     }
 
@@ -220,10 +221,14 @@ namespace EasyGenerico.Tests
       p = App.Start(0);
       Connect(p, UnitFixture.Port);
       string seeded = null, cleared = null;
+      RTUManager.Com = "/dev/unit-tests-missing";
 
-      Drive<Test>(() => Click(p, "buttonTest_Click"), t =>
+      List<string> shown = Drive<Test>(() => Click(p, "buttonTest_Click"), t =>
       {
         TextBox tot3 = Box(t, "txtStazioneTestGPtot3");
+        Label status = (Label)App.Get(t, "labelStatus");
+        App.Pump(() => status.Text.StartsWith("ERROR"), 10000);
+        RTUManager.Com = UnitFixture.Port;
         App.Pump(() => tot3.Text != "", 10000);
         seeded = tot3.Text;
         Click(t, "btnTot3Clear_Click");
@@ -232,6 +237,7 @@ namespace EasyGenerico.Tests
         Click(t, "buttonClose_Click");
       });
 
+      Assert.Contains(shown, m => m.Contains("/dev/unit-tests-missing"));
       Assert.Equal("56", seeded);
       Assert.Equal("0", cleared);
     }
