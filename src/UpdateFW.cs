@@ -64,9 +64,11 @@ namespace EasyGenerico
             {
                 string options = "";
                 // Takes the digits after the first three characters of the port name, so "COM12"
-                // gives 12. A port name not in that form, or no selection (null), throws and is
-                // caught below.
+                // gives 12. A port name not in that form, no selection (null), or no firmware file
+                // chosen throws, and the error is shown below.
                 int com_port = Int32.Parse((comboPorts.SelectedItem as string).Substring(3));
+                if (!File.Exists(fw_path))
+                    throw new FileNotFoundException();
 
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.FileName = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "FM.EXE");
@@ -82,10 +84,13 @@ namespace EasyGenerico
                 p.WaitForExit();
 
                 int retCode = p.ExitCode;
+                p.Close();
+                if (retCode != 0)
+                    throw new Exception("FM.EXE: " + retCode);
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-
+                MessageBox.Show(string.Format(EasyGenerico.Properties.Resources.ERROR_UPDATE_GENERAL, ex.Message));
             }
         }
     }

@@ -268,16 +268,23 @@ namespace EasyGenerico.Tests
     {
       string hex = Path.Combine(Path.GetTempPath(), "unit-tests.hex");
       string log = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "FM.log");
+      string bad = Path.Combine(Path.GetTempPath(), "unit-tests-bad.hex");
+      bool ranWithoutFile = true;
       File.WriteAllText(hex, ":0400000001020304F2\n:00000001FF\n");
+      File.WriteAllText(bad, "not a hex file\n");
       File.Delete(log);
       p = App.Start(0);
       try
       {
-        Drive<UpdateFW>(() => Click(p, "btnUpdateFW_Click"), u =>
+        List<string> failures = Drive<UpdateFW>(() => Click(p, "btnUpdateFW_Click"), u =>
         {
           ComboBox ports = (ComboBox)App.Get(u, "comboPorts");
           ports.Items.Add("COM3");
           ports.SelectedItem = "COM3";
+          Click(u, "btnUpdateFW_Click");
+          ranWithoutFile = File.Exists(log);
+          u.fw_path = bad;
+          Click(u, "btnUpdateFW_Click");
           Box(u, "txtStazioneTestGPtot1").Text = u.fw_path = hex;
           Click(u, "btnUpdateFW_Click");
           Click(u, "buttonClose_Click");
@@ -285,12 +292,16 @@ namespace EasyGenerico.Tests
 
         Assert.True(File.Exists(log), "FM.EXE did not run: no " + log);
         string report = File.ReadAllText(log);
+        Assert.False(ranWithoutFile);
+        Assert.Equal(2, failures.Count);
+        Assert.All(failures, m => Assert.StartsWith(string.Format(EasyGenerico.Properties.Resources.ERROR_UPDATE_GENERAL, ""), m));
         Assert.Contains("COM3", report);
         Assert.Contains(hex, report);
       }
       finally
       {
         File.Delete(hex);
+        File.Delete(bad);
         File.Delete(log);
       }
     }
