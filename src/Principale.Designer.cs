@@ -444,8 +444,8 @@ namespace EasyGenerico
               m.Registers["FTP_ADDR7"] + m.Registers["FTP_ADDR8"], 256);
           try
           {
+            DATIENPROX["TXTFTP_ADDRESS"] = urlFtp;
             urlFtp = urlFtp.Substring(9);
-            DATIENPROX["TXTFTP_ADDRESS"] = urlFtp.Substring(9);
             int pos = urlFtp.IndexOf(":");
             DATIENPROX["TXTFTP_USER"] = urlFtp.Substring(0, pos);
             urlFtp = urlFtp.Substring(pos + 1);
@@ -507,6 +507,7 @@ namespace EasyGenerico
 
         MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
+      m.Dispose();
 		}
 
     bool CheckMode()
