@@ -57,14 +57,14 @@ namespace EasyGenerico
                         case "System.Windows.Forms.NumericUpDown":
                             // The file always stores '.' as the decimal separator, so '.' is
                             // swapped back to the current culture's separator before parsing. A
-                            // value outside Minimum..Maximum throws and resets the control to 0.
+                            // value outside Minimum..Maximum throws and resets the control to Minimum.
                             try
                             {
                                 ((NumericUpDown)c).Value = Convert.ToDecimal(convertFromDecimalPoint(xe.InnerText));
                             }
                             catch
                             {
-                                ((NumericUpDown)c).Value = 0;
+                                ((NumericUpDown)c).Value = ((NumericUpDown)c).Minimum;
                             }
                             break;
                         case "System.Windows.Forms.TextBox":
