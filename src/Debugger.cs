@@ -77,11 +77,14 @@ namespace EasyGenerico
 
         /// <summary>
         /// ControlBox is false, so this button is the only way to close the window. It runs the
-        /// close sequence first so the second register write is sent and the log is flushed.
+        /// close sequence first so the second register write is sent and the log is flushed, and
+        /// closes a replay file still open.
         /// </summary>
         private void buttonClose_Click(object sender, EventArgs e)
         {
             this.btnClose_Click(null, null);
+            if (fr != null)
+                fr.Close();
             this.Close();
         }
 
