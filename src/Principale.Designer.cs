@@ -112,13 +112,11 @@ namespace EasyGenerico
 			
       if (mode == 0)
       {
-        navTree.loadAsset(
-          "ConfigurazioneGenerale,ConfigurazioneAIN,ConfigurazioneAINadv,ConfigurazioneDinTot1,ConfigurazioneDinTot2,ConfigurazioneDinTot3,ConfigurazioneDinTot4,ConfigurazioneDINadv,ConfigurazioneFTP,ConfigurazioneInvioSMSeTimer,ConfigurazioneLabel");
+        navTree.loadAsset(treeConfig.TabsST);
       }
       else
       {
-        navTree.loadAsset(
-          "ConfigurazioneGenerale,ConfigurazioneAIN,ConfigurazioneAINadv,ConfigurazioneDinTot1,ConfigurazioneDinTot2,ConfigurazioneDinTot3,ConfigurazioneDinTot4,ConfigurazioneDINadv,ConfigurazioneCB,ConfigurazioneInvioSMSeTimer,ConfigurazioneLabel");
+        navTree.loadAsset(treeConfig.TabsCB);
       }
 
 			_Splash.hideSplash();
