@@ -125,12 +125,12 @@ namespace EasyGenerico
             // Modbus frame: slave 0x01, function 0x06 (write single register), register 0x0412,
             // value 0xEFFF. btnClose_Click writes 0xDFFF to the same register.
             tmpBuf = new byte[6];
-            tmpBuf[0] = (byte)0x01;
-            tmpBuf[1] = (byte)0x06;
-            tmpBuf[2] = (byte)0x04;
-            tmpBuf[3] = (byte)0x12;
-            tmpBuf[4] = (byte)0xef;
-            tmpBuf[5] = (byte)0xff;
+            tmpBuf[0] = 0x01;
+            tmpBuf[1] = 0x06;
+            tmpBuf[2] = 0x04;
+            tmpBuf[3] = 0x12;
+            tmpBuf[4] = 0xef;
+            tmpBuf[5] = 0xff;
             tmpBuf1 = getModbusRequest(tmpBuf, 6);
             // The same write is sent three times, 100 ms apart. No reply is checked, so repeating
             // it is the only way the shown code raises the chance that the unit acts on it.
@@ -159,12 +159,12 @@ namespace EasyGenerico
                 return;
 
             tmpBuf = new byte[6];
-            tmpBuf[0] = (byte)0x01;
-            tmpBuf[1] = (byte)0x06;
-            tmpBuf[2] = (byte)0x04;
-            tmpBuf[3] = (byte)0x12;
-            tmpBuf[4] = (byte)0xdf;
-            tmpBuf[5] = (byte)0xff;
+            tmpBuf[0] = 0x01;
+            tmpBuf[1] = 0x06;
+            tmpBuf[2] = 0x04;
+            tmpBuf[3] = 0x12;
+            tmpBuf[4] = 0xdf;
+            tmpBuf[5] = 0xff;
 
             tmpBuf1 = getModbusRequest(tmpBuf, 6);
             this.mCom.Serial_Send(ref tmpBuf1);
@@ -203,7 +203,6 @@ namespace EasyGenerico
                 bufrx = this.mCom.Serial_Receive();
                 if (bufrx.Length > 0)
                 {
-                    i = 0;
                     for (i = 0; i <= bufrx.Length - 1; i++)
                     {
                         this.fifo.Enqueue(bufrx[i]);
@@ -873,7 +872,7 @@ namespace EasyGenerico
             {
                 //Nota 'xor' restituisce il bit-wise xor di due valori a coppie 
                 bytAppoggio = pbytModbus[intPos];
-                longReg = longReg ^ (int)bytAppoggio;
+                longReg = longReg ^ bytAppoggio;
                 for (intIdxBit = 1; intIdxBit <= 8; intIdxBit++)
                 {
                     //Nota 'And' restituisce il bit-wise and di due valori a coppie
@@ -902,9 +901,7 @@ namespace EasyGenerico
         /// </summary>
         byte[] getModbusRequest(byte[] pbytMessaggio, int len)
         {
-            byte[] buf = new byte[3];
-
-            buf = this.CRC_16(pbytMessaggio);
+            byte[] buf = this.CRC_16(pbytMessaggio);
             // The CRC is computed before the resize, so the two empty slots added here are not
             // part of the checksum.
             Array.Resize<byte>(ref pbytMessaggio, pbytMessaggio.Length + 2);
