@@ -35,7 +35,7 @@ namespace EasyGenerico
         public void SendData(Dictionary<string, string> Regs)
         {
             _regs = Regs;
-            ModbusWorker.RunWorkerAsync((Int32 )0 );
+            ModbusWorker.RunWorkerAsync(0);
         }
        
        private         void ModbusWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -53,7 +53,7 @@ namespace EasyGenerico
 
                     if (!RTUManager.SendData(_regs, this))
                     {
-                        ModbusWorker.ReportProgress(100, (Object)"ERROR");
+                        ModbusWorker.ReportProgress(100, "ERROR");
                     }
                 }
                 else if ((int)e.Argument == 1)
@@ -73,16 +73,14 @@ namespace EasyGenerico
                                                          
                                                          };
 
-                    Dictionary<string, string> ret = RTUManager.GetData(this, Regs);
-
-                    _regs = ret;
+                    _regs = RTUManager.GetData(this, Regs);
                 }
                 else if ((int)e.Argument == 2)
                 {
                     _regs = new Dictionary<string, string>();
                     if (!RTUManager.SendData(_regs, this))
                     {
-                        ModbusWorker.ReportProgress(100, (Object)"ERROR");
+                        ModbusWorker.ReportProgress(100, "ERROR");
                     }
                 }
                 else if ((int)e.Argument == 3)
@@ -94,7 +92,7 @@ namespace EasyGenerico
                     _regs.Add("CMD_RTU", String.Format("{0}", 53248));
                     if (!RTUManager.SendData(_regs, this))
                     {
-                        ModbusWorker.ReportProgress(100, (Object)"ERROR");
+                        ModbusWorker.ReportProgress(100, "ERROR");
                     }
                 }
                 else if ((int)e.Argument == 4)
@@ -103,7 +101,7 @@ namespace EasyGenerico
                     _regs.Add("CMD_RTU", String.Format("{0}", 256));
                     if (!RTUManager.SendData(_regs, this))
                     {
-                        ModbusWorker.ReportProgress(100, (Object)"ERROR");
+                        ModbusWorker.ReportProgress(100, "ERROR");
                     }
                 }
                 else if ((int)e.Argument == 5)
@@ -112,7 +110,7 @@ namespace EasyGenerico
                     _regs.Add("CMD_RTU", String.Format("{0}", 512));
                     if (!RTUManager.SendData(_regs, this))
                     {
-                        ModbusWorker.ReportProgress(100, (Object)"ERROR");
+                        ModbusWorker.ReportProgress(100, "ERROR");
                     }
                 }
                 else if ((int)e.Argument == 6)
@@ -121,7 +119,7 @@ namespace EasyGenerico
                     _regs.Add("CMD_RTU", String.Format("{0}", 1024));
                     if (!RTUManager.SendData(_regs, this))
                     {
-                        ModbusWorker.ReportProgress(100, (Object)"ERROR");
+                        ModbusWorker.ReportProgress(100, "ERROR");
                     }
                 }
                 else
@@ -130,14 +128,14 @@ namespace EasyGenerico
                     _regs.Add("CMD_RTU", String.Format("{0}", 2048));
                     if (!RTUManager.SendData(_regs, this))
                     {
-                        ModbusWorker.ReportProgress(100, (Object)"ERROR");
+                        ModbusWorker.ReportProgress(100, "ERROR");
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                ModbusWorker.ReportProgress(100, (Object)"ERROR: " + ex.Message);
+                ModbusWorker.ReportProgress(100, "ERROR: " + ex.Message);
             }
         }
 
@@ -263,44 +261,44 @@ namespace EasyGenerico
                 }
                 else if (setDout1)
                 {
-                    setDout1 = false; ;
-                    ModbusWorker.RunWorkerAsync((int)0);
+                    setDout1 = false;
+                    ModbusWorker.RunWorkerAsync(0);
                     return;
                 }
                 else if (setDout2)
                 {
                     setDout2 = false;
-                    ModbusWorker.RunWorkerAsync((int)2);
+                    ModbusWorker.RunWorkerAsync(2);
                     return;
                 }
                 else if (setErase)
                 {
                     setErase = false;
-                    ModbusWorker.RunWorkerAsync((int)3);
+                    ModbusWorker.RunWorkerAsync(3);
                     return;
                 }
                 else if (setTotClear1)
                 {
                     setTotClear1 = false;
-                    ModbusWorker.RunWorkerAsync((int)4);
+                    ModbusWorker.RunWorkerAsync(4);
                     return;
                 }
                 else if (setTotClear2)
                 {
                     setTotClear2 = false;
-                    ModbusWorker.RunWorkerAsync((int)5);
+                    ModbusWorker.RunWorkerAsync(5);
                     return;
                 }
                 else if (setTotClear3)
                 {
                     setTotClear3 = false;
-                    ModbusWorker.RunWorkerAsync((int)6);
+                    ModbusWorker.RunWorkerAsync(6);
                     return;
                 }
                 else if (setTotClear4)
                 {
                     setTotClear4 = false;
-                    ModbusWorker.RunWorkerAsync((int)7);
+                    ModbusWorker.RunWorkerAsync(7);
                     return;
                 }
                 else
@@ -355,7 +353,7 @@ namespace EasyGenerico
         public void GetData(Dictionary<string, string> Regs)
         {
             _regs = Regs;
-            ModbusWorker.RunWorkerAsync((Int32)1);
+            ModbusWorker.RunWorkerAsync(1);
         }
 
         public void HideForm()
@@ -379,7 +377,7 @@ namespace EasyGenerico
         /// </summary>
         public void Update(int Percent, MessageID ID, string Message)
         {
-            ModbusWorker.ReportProgress(Percent, (Object)Messages.IDToString(ID, Message));
+            ModbusWorker.ReportProgress(Percent, Messages.IDToString(ID, Message));
         }
 
         #endregion
@@ -390,7 +388,7 @@ namespace EasyGenerico
         {
             // An empty status string never starts with "ERROR", so these updates do not mark the
             // run as failed.
-            ModbusWorker.ReportProgress(Percent, (Object)"");
+            ModbusWorker.ReportProgress(Percent, "");
         }
 
         #endregion
