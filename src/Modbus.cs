@@ -60,16 +60,15 @@ namespace EasyGenerico
         {
           // Merges into the caller's dictionary, so GetData must have set _regs first. Keys the
           // unit does not return keep their old values.
-          Dictionary<string, string> _rr1 = RTUManager.GetData(this, null); 
-          foreach(string k in _rr1.Keys)
-            _regs[k] = _rr1[k];
+          Dictionary<string, string> read = RTUManager.GetData(this, null); 
+          foreach(string k in read.Keys)
+            _regs[k] = read[k];
 
         }
         else
         {
-          Dictionary<string, string> _rr2 = RTUManager.GetData(this, _rr);
           // Replaces _regs, so Registers then holds only the requested subset.
-          _regs = _rr2;
+          _regs = RTUManager.GetData(this, _rr);
         }
       }
       catch (Exception ex)

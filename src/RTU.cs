@@ -76,7 +76,7 @@ namespace EasyGenerico
         {
           _connected = true;
           Ver = result[DEVICE_ID_REG+1];
-          Build = (int)(result[DEVICE_ID_REG] & 0xff);
+          Build = result[DEVICE_ID_REG] & 0xff;
           Name = string.Format("FW:{1} BUILD:{2}", DeviceName, Ver, Build);
         }
         else
