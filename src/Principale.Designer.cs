@@ -463,10 +463,10 @@ namespace EasyGenerico
 
           for (int i = 0; i < 32; i++)
           {
-            Dictionary<string,string> pippo = new Dictionary<string,string>();
-						pippo.Add("LABEL_IDX", string.Format("{0}", i));
+            Dictionary<string,string> labelIndex = new Dictionary<string,string>();
+						labelIndex.Add("LABEL_IDX", string.Format("{0}", i));
 						
-						m.SendData(pippo);
+						m.SendData(labelIndex);
 						
 						m.StartPosition = FormStartPosition.CenterParent;
             m.Owner = this;
@@ -907,7 +907,7 @@ namespace EasyGenerico
         val -= 65536;
 
 			double cs, cr;
-			double kk = (double)val;
+			double kk = val;
 			double ret2 = 0;
 			
 			if(fsain == 1)
@@ -971,7 +971,7 @@ namespace EasyGenerico
 		private double antiScalingTOT(int val, double div)
 		{
       div = 1.0;
-			return ((double)val) * div;
+			return val * div;
 		}
 
 		private int encodeBR(Dictionary<string, string> valreg, string key, int len)
@@ -1243,7 +1243,7 @@ namespace EasyGenerico
 			for(i=0;i<nreg*2; i++)
 			{
 				if(v[i] != 0)
-					sb.Append(((char)((byte)v[i])));
+					sb.Append((char)v[i]);
 			}
 
 
