@@ -12,25 +12,25 @@ namespace EasyGenerico
     /// </summary>
     class WindowManager
     {
-        private static Albero _Naviagtion;
+        private static Albero _Navigation;
         public static Albero Nav
         {
-            get { return _Naviagtion; }
-            set { _Naviagtion = value; }
+            get { return _Navigation; }
+            set { _Navigation = value; }
         }
         
         public static void UpdateModule(string Name, string Message = "")
         {
             // The cast to IModule runs before the null check. A found module that does not
             // implement IModule throws here.
-            IModule Module = (IModule)_Naviagtion.FindModuleByName(Name);
+            IModule Module = (IModule)_Navigation.FindModuleByName(Name);
             
                 if (Module != null)
                     Module.UpdateContent(Message);
         }
-        public static void UpdateModulePropery(string ModuleName, string ObjectName, string PropertyName, object Value)
+        public static void UpdateModuleProperty(string ModuleName, string ObjectName, string PropertyName, object Value)
         {
-            TModule Module = _Naviagtion.FindModuleByName(ModuleName);
+            TModule Module = _Navigation.FindModuleByName(ModuleName);
             if (Module != null)
             {
                 // Searches all nested children. When several controls share the name, only the
@@ -48,7 +48,7 @@ namespace EasyGenerico
         }
         public static object GetModuleProperty(string ModuleName, string ObjectName, string PropertyName)
         {
-            TModule Module = _Naviagtion.FindModuleByName(ModuleName);
+            TModule Module = _Navigation.FindModuleByName(ModuleName);
             if (Module != null)
             {
                 Control[] ctrl = Module.Controls.Find(ObjectName, true);
@@ -61,7 +61,7 @@ namespace EasyGenerico
         }
         public static object GetModuleMethod(string ModuleName, string ObjectName, string MethodName, object[] Parameters)
         {
-            TModule Module = _Naviagtion.FindModuleByName(ModuleName);
+            TModule Module = _Navigation.FindModuleByName(ModuleName);
             if (Module != null)
             {
                 Control[] ctrl = Module.Controls.Find(ObjectName, true);
@@ -80,7 +80,7 @@ namespace EasyGenerico
         /// </summary>
         public static object GetModuleMethod(string ModuleName, string MethodName, object[] Parameters)
         {
-            TModule Module = _Naviagtion.FindModuleByName(ModuleName);
+            TModule Module = _Navigation.FindModuleByName(ModuleName);
             return Module.GetType().GetMethod(MethodName).Invoke(Module, Parameters);
         }
     }
