@@ -10,7 +10,7 @@ namespace EasyGenerico
             InitializeComponent();
             // Runs after InitializeComponent, so the controls already exist when the culture is
             // set.
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
         }
 
         private void ConfigurazioneAIN_Load(object sender, System.EventArgs e)

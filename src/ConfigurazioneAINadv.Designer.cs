@@ -28,7 +28,7 @@ namespace EasyGenerico {
 
 		public ConfigurazioneAINadv() {
 			InitializeComponent();
-			Workspace.SetCurlture();
+			Workspace.SetCulture();
 		}
 
 		private void ConfigurazioneAINadv_Load(object sender, System.EventArgs e) {

@@ -11,7 +11,7 @@ namespace EasyGenerico
 		{
 			//The InitializeComponent() call is required for Windows Forms designer support.
 			InitializeComponent();
-			Workspace.SetCurlture();
+			Workspace.SetCulture();
 		}
 		
 		private void ConfigurazioneFTP_Load(System.Object sender, System.EventArgs e)

@@ -200,7 +200,7 @@ namespace EasyGenerico
 			InitializeComponent();
 			
 			//Add any initialization after the InitializeComponent() call
-			Workspace.SetCurlture();
+			Workspace.SetCulture();
 		}
 		#endregion
 	}

@@ -14,7 +14,7 @@ namespace EasyGenerico
         public ConfigurazioneDinTot1()
         {
             this.InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
         }
         private void ConfigurazioneDinTot1_Load(object sender, EventArgs e)
         {

@@ -14,7 +14,7 @@ namespace EasyGenerico
         public ConfigurazioneDinTot2()
         {
             this.InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
         }
         private void ConfigurazioneDinTot2_Load(object sender, EventArgs e)
         {

@@ -11,7 +11,7 @@ namespace EasyGenerico
         public ConfigurazioneDinTot3()
         {
             this.InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
         }
         private void ConfigurazioneDinTot3_Load(object sender, EventArgs e)
         {

@@ -11,7 +11,7 @@ namespace EasyGenerico
         public ConfigurazioneDinTot4()
         {
             this.InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
         }
         private void ConfigurazioneDinTot4_Load(object sender, EventArgs e)
         {

@@ -39,7 +39,7 @@ namespace EasyGenerico
         public ConfigurazioneFTP()
         {
             InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
             // Clearing first replaces the five designer items with RTU.operatori, so the list must
             // line up with RTU.operatoriApn by index.
             cmbOperatore.Items.Clear();

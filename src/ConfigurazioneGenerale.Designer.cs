@@ -44,7 +44,7 @@ namespace EasyGenerico {
 
 		public ConfigurazioneGenerale() {
 			InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
             cmbOperatore2.Items.Clear();
             cmbOperatore2.Items.AddRange(RTU.operatori);
             cmbOperatore2.SelectedIndex = 0;

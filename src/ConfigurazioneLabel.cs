@@ -16,7 +16,7 @@ namespace EasyGenerico
         public ConfigurazioneLabel()
         {
             InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
         }
 
         public void UpdateContent(string Message = "")

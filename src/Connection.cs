@@ -30,7 +30,7 @@ namespace EasyGenerico
         {
             InitializeComponent();
 
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
         }
         #endregion
         #region Event Handling

@@ -63,7 +63,7 @@ namespace EasyGenerico
         public Debugger(string com, string fn)
         {
             this.InitializeComponent();
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
 
             this.mCom = new clsSeriale();
             this.btnOpen.Enabled = true;

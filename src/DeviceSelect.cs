@@ -21,7 +21,7 @@ namespace EasyGenerico
     {
       InitializeComponent();
 
-      Workspace.SetCurlture();
+      Workspace.SetCulture();
     }
 
     private void buttonOK_Click(object sender, EventArgs e)

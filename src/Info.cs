@@ -21,7 +21,7 @@ namespace EasyGenerico
     {
       InitializeComponent();
 
-      Workspace.SetCurlture();
+      Workspace.SetCulture();
 
       Version ver = Assembly.GetExecutingAssembly().GetName().Version;
       labelTitle.Text = Workspace.AppTitle;

@@ -36,7 +36,7 @@ namespace EasyGenerico
     {
       InitializeComponent();
       
-      Workspace.SetCurlture();
+      Workspace.SetCulture();
     }
 
     public void SendData(Dictionary<string, string> Regs)

@@ -25,7 +25,7 @@ namespace EasyGenerico
     {
       InitializeComponent();
 
-      Workspace.SetCurlture();
+      Workspace.SetCulture();
     }
 
     private void RTC_Shown(object sender, EventArgs e)

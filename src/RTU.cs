@@ -51,7 +51,7 @@ namespace EasyGenerico
 
     public static bool Probe(string COM, int BaudRate, int DataBits, Parity ParityMode, StopBits StopBitsData, IWorkerForm Worker, int Timeout)
     {
-      Workspace.SetCurlture();
+      Workspace.SetCulture();
       try
       {
 

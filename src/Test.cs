@@ -23,7 +23,7 @@ namespace EasyGenerico
             InitializeComponent();
             // Called before the timer starts, so it takes effect before the first parse of numbers
             // and limits.
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
             // The first read starts one interval (1000 ms) after construction.
             tmrLettura.Start();
         }

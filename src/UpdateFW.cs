@@ -11,7 +11,7 @@ namespace EasyGenerico
             InitializeComponent();
             // Called after InitializeComponent, so the culture it sets does not affect resources
             // already applied.
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
 
             foreach (string s in System.IO.Ports.SerialPort.GetPortNames())
             {

@@ -20,7 +20,7 @@ namespace EasyGenerico
         /// When a workspace exists, the thread switches to the stored choice, English or Italian.
         /// With no workspace, any system language other than Italian ("ita") falls back to English.
         /// </summary>
-        public static void SetCurlture()
+        public static void SetCulture()
         {
             if (it.dratefen.simpleworkspace.Workspace.Exists)
             {
@@ -50,7 +50,7 @@ namespace EasyGenerico
         }
         public static void SwitchITA()
         {
-            // The setting is written to the workspace. SetCurlture applies it on its next run.
+            // The setting is written to the workspace. SetCulture applies it on its next run.
             Store("Language", ita_code, true);
         }
         public static void SwitchENG()

@@ -16,7 +16,7 @@ namespace EasyGenerico
         {
             InitializeComponent();
             it.dratefen.simpleworkspace.Workspace.Configure(it.dratefen.simpleworkspace.WorkspaceDirectory.LocalApplicationData, @"Contoso\ZFlowComputer", "ZFlowComputer", 100, "Workspace.xml");
-            Workspace.SetCurlture();
+            Workspace.SetCulture();
             System.Windows.Forms.Application.CurrentCulture = Workspace.Culture;
             Logger.Add(LogLevel.INFO, "RESOURCE LANGUAGE: " + Resources.LINGUA, null);
             _args = args;

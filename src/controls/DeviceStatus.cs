@@ -21,7 +21,7 @@ namespace EasyGenerico.controls
     {
       InitializeComponent();
 
-      Workspace.SetCurlture();
+      Workspace.SetCulture();
     }
 
     /// <summary>

@@ -263,7 +263,7 @@ namespace EasyGenerico.Tests
           Assert.Equal(!english, ((ToolStripMenuItem)App.Get(p, "italianoToolStripMenuItem")).Checked);
           // At the next start the stored choice wins over the system's language.
           Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
-          workspace.GetMethod("SetCurlture").Invoke(null, null);
+          workspace.GetMethod("SetCulture").Invoke(null, null);
           Assert.Equal(english ? "en" : "it", Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
         }
       }
