@@ -82,7 +82,7 @@ namespace EasyGenerico
 			resources.GetString("cmbCBOperatore.Items4")});
 			resources.ApplyResources(this.cmbCBOperatore, "cmbCBOperatore");
 			this.cmbCBOperatore.Name = "cmbCBOperatore";
-			this.cmbCBOperatore.SelectedIndexChanged += this.cmbOperatore_SelectedIndexChanged;
+			this.cmbCBOperatore.SelectedIndexChanged += this.cmbCBOperatore_SelectedIndexChanged;
 			//
 			//txtCBDns2
 			//
@@ -146,7 +146,7 @@ namespace EasyGenerico
 			//
 			resources.ApplyResources(this.txtCB_tcpPort, "txtCB_tcpPort");
 			this.txtCB_tcpPort.Name = "txtCB_tcpPort";
-			this.txtCB_tcpPort.TextChanged += new System.EventHandler(this.txtFTP_tcpPort_TextChanged);
+			this.txtCB_tcpPort.TextChanged += new System.EventHandler(this.txtCB_tcpPort_TextChanged);
 			//
 			//Label210
 			//
@@ -159,7 +159,7 @@ namespace EasyGenerico
 			this.txtCB_path.ForeColor = System.Drawing.Color.Black;
 			resources.ApplyResources(this.txtCB_path, "txtCB_path");
 			this.txtCB_path.Name = "txtCB_path";
-			this.txtCB_path.TextChanged += new System.EventHandler(this.txtFTP_path_TextChanged);
+			this.txtCB_path.TextChanged += new System.EventHandler(this.txtCB_path_TextChanged);
 			//
 			//Label211
 			//
@@ -172,7 +172,7 @@ namespace EasyGenerico
 			this.txtCB_user.ForeColor = System.Drawing.Color.Black;
 			resources.ApplyResources(this.txtCB_user, "txtCB_user");
 			this.txtCB_user.Name = "txtCB_user";
-			this.txtCB_user.TextChanged += new System.EventHandler(this.txtFTP_user_TextChanged);
+			this.txtCB_user.TextChanged += new System.EventHandler(this.txtCB_user_TextChanged);
 			//
 			//Label213
 			//
@@ -185,7 +185,7 @@ namespace EasyGenerico
 			this.txtCB_server.ForeColor = System.Drawing.Color.Black;
 			resources.ApplyResources(this.txtCB_server, "txtCB_server");
 			this.txtCB_server.Name = "txtCB_server";
-			this.txtCB_server.TextChanged += new System.EventHandler(this.txtFTP_server_TextChanged);
+			this.txtCB_server.TextChanged += new System.EventHandler(this.txtCB_server_TextChanged);
 			//
 			//Label214
 			//
@@ -248,7 +248,7 @@ namespace EasyGenerico
 			this.Controls.Add(this.sectionTitle);
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			this.Name = "ConfigurazioneCB";
-			this.Load += this.ConfigurazioneFTP_Load;
+			this.Load += this.ConfigurazioneCB_Load;
 			this.groupBox1.ResumeLayout(false);
 			this.groupBox1.PerformLayout();
 			this.groupBox2.ResumeLayout(false);

@@ -14,7 +14,7 @@ namespace EasyGenerico
 			Workspace.SetCulture();
 		}
 		
-		private void ConfigurazioneFTP_Load(System.Object sender, System.EventArgs e)
+		private void ConfigurazioneCB_Load(System.Object sender, System.EventArgs e)
 		{
 			// Replaces the designer's items with RTU.operatori. Setting index 0 after the Clear
 			// raises SelectedIndexChanged, so the APN box is filled at load.
@@ -34,32 +34,32 @@ namespace EasyGenerico
 		{
 		}
 
-		private void txtFTP_server_TextChanged(object sender, System.EventArgs e)
+		private void txtCB_server_TextChanged(object sender, System.EventArgs e)
 		{
 			aggiornaPercorsoFTP();
 		}
 
-		private void txtFTP_tcpPort_TextChanged(object sender, System.EventArgs e)
+		private void txtCB_tcpPort_TextChanged(object sender, System.EventArgs e)
 		{
 			aggiornaPercorsoFTP();
 		}
 
-		private void txtFTP_user_TextChanged(object sender, System.EventArgs e)
+		private void txtCB_user_TextChanged(object sender, System.EventArgs e)
 		{
 			aggiornaPercorsoFTP();
 		}
 
-		private void txtFTP_psw_TextChanged(object sender, System.EventArgs e)
+		private void txtCB_psw_TextChanged(object sender, System.EventArgs e)
 		{
 			aggiornaPercorsoFTP();
 		}
 
-		private void txtFTP_path_TextChanged(object sender, System.EventArgs e)
+		private void txtCB_path_TextChanged(object sender, System.EventArgs e)
 		{
 			aggiornaPercorsoFTP();
 		}
 
-		private void cmbOperatore_SelectedIndexChanged(object sender, EventArgs e)
+		private void cmbCBOperatore_SelectedIndexChanged(object sender, EventArgs e)
 		{
             // RTU.operatoriApn is read at the combo index, so it must follow the same order as
             // RTU.operatori.

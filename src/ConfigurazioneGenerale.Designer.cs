@@ -60,7 +60,7 @@ namespace EasyGenerico {
     public void OnFocus() {
     }
 
-    private void cmbOperatore_SelectedIndexChanged(object sender, System.EventArgs e) {
+    private void cmbOperatore2_SelectedIndexChanged(object sender, System.EventArgs e) {
         if (cmbOperatore2.SelectedIndex < 4) {
             txtPrefisso.Text = RTU.operatoriPrefisso[cmbOperatore2.SelectedIndex];
             txtTelefonoCentroServizi.Text = RTU.operatoriCS[cmbOperatore2.SelectedIndex];
@@ -305,7 +305,7 @@ namespace EasyGenerico {
             resources.GetString("cmbOperatore2.Items3"),
             resources.GetString("cmbOperatore2.Items4")});
             this.cmbOperatore2.Name = "cmbOperatore2";
-            this.cmbOperatore2.SelectedIndexChanged += new System.EventHandler(this.cmbOperatore_SelectedIndexChanged);
+            this.cmbOperatore2.SelectedIndexChanged += new System.EventHandler(this.cmbOperatore2_SelectedIndexChanged);
             // 
             // txtPrefisso
             // 
