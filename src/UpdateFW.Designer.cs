@@ -32,7 +32,7 @@ namespace EasyGenerico
         	this.buttonClose = new System.Windows.Forms.Button();
         	this.Label162 = new System.Windows.Forms.Label();
         	this.btnUpdateFW = new System.Windows.Forms.Button();
-        	this.txtStazioneTestGPtot1 = new System.Windows.Forms.TextBox();
+        	this.txtFirmwareFile = new System.Windows.Forms.TextBox();
         	this.btnSelFW = new System.Windows.Forms.Button();
         	this.comboPorts = new System.Windows.Forms.ComboBox();
         	this.SuspendLayout();
@@ -57,13 +57,13 @@ namespace EasyGenerico
         	this.btnUpdateFW.UseVisualStyleBackColor = true;
         	this.btnUpdateFW.Click += new System.EventHandler(this.btnUpdateFW_Click);
         	// 
-        	// txtStazioneTestGPtot1
+        	// txtFirmwareFile
         	// 
-        	this.txtStazioneTestGPtot1.BackColor = System.Drawing.Color.White;
-        	this.txtStazioneTestGPtot1.ForeColor = System.Drawing.Color.Black;
-        	resources.ApplyResources(this.txtStazioneTestGPtot1, "txtStazioneTestGPtot1");
-        	this.txtStazioneTestGPtot1.Name = "txtStazioneTestGPtot1";
-        	this.txtStazioneTestGPtot1.ReadOnly = true;
+        	this.txtFirmwareFile.BackColor = System.Drawing.Color.White;
+        	this.txtFirmwareFile.ForeColor = System.Drawing.Color.Black;
+        	resources.ApplyResources(this.txtFirmwareFile, "txtFirmwareFile");
+        	this.txtFirmwareFile.Name = "txtFirmwareFile";
+        	this.txtFirmwareFile.ReadOnly = true;
         	// 
         	// btnSelFW
         	// 
@@ -86,7 +86,7 @@ namespace EasyGenerico
         	this.ControlBox = false;
         	this.Controls.Add(this.comboPorts);
         	this.Controls.Add(this.btnSelFW);
-        	this.Controls.Add(this.txtStazioneTestGPtot1);
+        	this.Controls.Add(this.txtFirmwareFile);
         	this.Controls.Add(this.btnUpdateFW);
         	this.Controls.Add(this.Label162);
         	this.Controls.Add(this.buttonClose);
@@ -101,7 +101,7 @@ namespace EasyGenerico
         private System.Windows.Forms.Button buttonClose;
         internal System.Windows.Forms.Label Label162;
         private System.Windows.Forms.Button btnUpdateFW;
-        internal System.Windows.Forms.TextBox txtStazioneTestGPtot1;
+        internal System.Windows.Forms.TextBox txtFirmwareFile;
         private System.Windows.Forms.Button btnSelFW;
         private System.Windows.Forms.ComboBox comboPorts;
     }

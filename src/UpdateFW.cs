@@ -53,7 +53,7 @@ namespace EasyGenerico
             OpenFileDialog open_dialog = new OpenFileDialog(); //open dialog to choose file
             if (open_dialog.ShowDialog() == DialogResult.OK) //if there is a file chosen by the user
             {
-                this.txtStazioneTestGPtot1.Text = open_dialog.FileName;
+                this.txtFirmwareFile.Text = open_dialog.FileName;
                 this.fw_path = open_dialog.FileName;
             }
         }

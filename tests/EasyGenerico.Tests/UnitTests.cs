@@ -285,7 +285,7 @@ namespace EasyGenerico.Tests
           ranWithoutFile = File.Exists(log);
           u.fw_path = bad;
           Click(u, "btnUpdateFW_Click");
-          Box(u, "txtStazioneTestGPtot1").Text = u.fw_path = hex;
+          Box(u, "txtFirmwareFile").Text = u.fw_path = hex;
           Click(u, "btnUpdateFW_Click");
           Click(u, "buttonClose_Click");
         });
