@@ -49,7 +49,7 @@ namespace EasyGenerico
 			aggiornaPercorsoFTP();
 		}
 
-		private void txtCB_psw_TextChanged(object sender, System.EventArgs e)
+		private void txtFTP_psw_TextChanged(object sender, System.EventArgs e)
 		{
 			aggiornaPercorsoFTP();
 		}
